@@ -134,7 +134,7 @@ namespace Garvolia.Aloha.Services
                 $"Customer:{ string.Join(";", members.Select(m => m.ToGarvoliaUIString()).ToArray()) }";
         }
 
-        public PaymentResponse MakePayment(Purchase purchase, int amount, Member member = null, string verificationCode = null)
+        public PaymentResponse MakePayment(Models.Purchase purchase, int amount, Member member = null, string verificationCode = null)
         {
             Logger.Info($"Making payment for {amount} cents.");
             var apiPurchase = purchase?.ToApiPurchase();

@@ -114,8 +114,8 @@ namespace Garvolia.Aloha.Services
 			var verificationCode = paymentInfo[2];
 			var confirmationCode = paymentInfo[3];
 
-			var transactionType = topLine.StartsWith("Mobile") ? PaymentPanelResult.Type.ApplePay
-				: topLine.StartsWith("Payment") ? PaymentPanelResult.Type.Card
+			var transactionType = topLine.StartsWith("Mobile") ? PaymentPanelResult.Type.Mobile
+				: topLine.StartsWith("Payment") ? PaymentPanelResult.Type.Credit
 				: throw new ArgumentException($"Could not determine payment transaction type from {topLine.Split(':')[0]}");
 
 			return new PaymentPanelResult

@@ -1,7 +1,5 @@
 using Aloha.Interop;
-using Aloha.Interop.AlohaFOH;
 using Aloha.Interop.Clients;
-using Aloha.Interop.Entries;
 using Garvolia.Aloha.Config;
 using Garvolia.Aloha.Repositories;
 using Garvolia.Aloha.Services;

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.Data.OleDb;
 using Dapper;
 using Aloha.Interop.Models;
-using Aloha.Interop.Services;
 using Aloha.Interop.Repositories.DataTransferObjects;
 
 namespace Aloha.Interop.Repositories

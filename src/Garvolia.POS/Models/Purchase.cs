@@ -29,13 +29,13 @@ namespace Garvolia.Aloha.Services.Models
         [Field("totalTaxAmount", "F2")]
         public double TotalTaxAmount { get; set; }
 
-        [FieldList("tags")]
+        [FieldList("tags", ";")]
         public List<string> Tags { get; set; }
 
-        [FieldList("meansOfPayment")]
+        [FieldList("meansOfPayment", ";")]
         public List<PurchasePayment> Payments { get; set; }
 
-        [FieldList("items")]
+        [FieldList("items", ";")]
         public List<PurchaseItem> Items { get; set; }
 
         public Garvolia.ApiClient.DataTransferObjects.Purchase ToApiPurchase()

@@ -31,7 +31,8 @@ namespace Garvolia.Aloha.Repositories
 
         public void Upsert(GarvoliaTicket garvoliaTicket)
         {
-            using (var db = new LiteDatabase(streamFactory(), null, null, true))
+            using (var stream = streamFactory())
+            using (var db = new LiteDatabase(stream))
             {
                 var tickets = db.GetCollection<GarvoliaTicket>();
                 tickets.Upsert(garvoliaTicket);
@@ -40,7 +41,8 @@ namespace Garvolia.Aloha.Repositories
 
         public IEnumerable<GarvoliaTicket> GetAll()
         {
-            using (var db = new LiteDatabase(streamFactory(), null, null, true))
+            using (var stream = streamFactory())
+            using (var db = new LiteDatabase(stream))
             {
                 var tickets = db.GetCollection<GarvoliaTicket>();
                 return tickets.FindAll();
@@ -49,7 +51,8 @@ namespace Garvolia.Aloha.Repositories
 
         public GarvoliaTicket GetById(TicketId id)
         {
-            using (var db = new LiteDatabase(streamFactory(), null, null, true))
+            using (var stream = streamFactory())
+            using (var db = new LiteDatabase(stream))
             {
                 var tickets = db.GetCollection<GarvoliaTicket>();
                 return tickets.FindById(id.ExternalId);
@@ -58,7 +61,8 @@ namespace Garvolia.Aloha.Repositories
 
         public void Delete(TicketId id)
         {
-            using (var db = new LiteDatabase(streamFactory(), null, null, true))
+            using (var stream = streamFactory())
+            using (var db = new LiteDatabase(stream))
             {
                 var tickets = db.GetCollection<GarvoliaTicket>();
                 tickets.Delete(id.ExternalId);

@@ -1,0 +1,7 @@
+namespace Aloha.Interop.Config
+{
+    public interface IConfig
+    {
+        string DbfConnectionString { get; }
+    }
+}

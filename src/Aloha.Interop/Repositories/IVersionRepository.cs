@@ -1,0 +1,7 @@
+namespace Aloha.Interop.Repositories
+{
+    public interface IVersionRepository
+    {
+        string GetVersion();
+    }
+}

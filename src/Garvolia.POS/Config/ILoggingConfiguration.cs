@@ -1,0 +1,7 @@
+namespace Garvolia.Aloha.Config
+{
+    public interface ILoggingConfiguration
+    {
+        void InitializeLogging();
+    }
+}

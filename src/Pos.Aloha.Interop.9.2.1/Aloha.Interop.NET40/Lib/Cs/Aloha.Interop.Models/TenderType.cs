@@ -1,0 +1,9 @@
+namespace Aloha.Interop.Models
+{
+    public enum TenderType
+    {
+        Cash,
+        Credit,
+        Other
+    }
+}

@@ -1,0 +1,7 @@
+namespace Garvolia.ApiClient.DataTransferObjects
+{
+    public enum ActionType
+    {
+        Sale
+    }
+}

@@ -1,0 +1,8 @@
+namespace Garvolia.ApiClient.DataTransferObjects
+{
+    public enum PaymentMethod
+    {
+        MeanOfPayment,
+        Discount
+    }
+}

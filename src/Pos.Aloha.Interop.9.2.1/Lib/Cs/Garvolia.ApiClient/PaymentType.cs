@@ -1,0 +1,9 @@
+namespace Garvolia.ApiClient
+{
+    public enum PaymentType
+    {
+        GiftCard,
+        Credit,
+        Mobile
+    }
+}
