@@ -101,8 +101,8 @@ namespace Garvolia.Aloha.Services
         private string SendRequest(string operation, string args = null, TimeSpan? timeout = null)
         {
             var argString = string.IsNullOrWhiteSpace(args) ? operation : $"{operation} \"{EscapeArgument(args)}\"";
-            var garvoliaExe = $"{this.config.GarvoliaDir}\\GarvoliaLoyalty.exe";
-            var garvoliaResult = $"{this.config.GarvoliaDir}\\datain.txt";
+            var garvoliaExe = Path.Combine(this.config.GarvoliaDir, "GarvoliaLoyalty.exe");
+            var garvoliaResult = Path.Combine(this.config.GarvoliaDir, "datain.txt");
             Logger.Info($"Calling {garvoliaExe} {argString}");
             var garvolia = Process.Start(garvoliaExe, argString);
             if (timeout == null) timeout = config.GarvoliaLoyaltyTimeout;

@@ -696,7 +696,7 @@ namespace Garvolia.Aloha
                             EmployeeId = transaction.Purchase.EmployeeId,
                             OrderType = transaction.Purchase.OrderType,
                             OpenTimeUtc = transaction.Purchase.OpenTimeUtc,
-                            TotalAmount = newTotal - newTax,
+                            TotalAmount = newTotal,
                             TotalTaxAmount = newTax,
                             TicketDiscountsTotal = newDiscounts,
                             Tags = new List<string> { alohaVersionTag },

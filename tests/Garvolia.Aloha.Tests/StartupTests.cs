@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Xml.Linq;
 using Xunit;
 
@@ -38,6 +40,43 @@ namespace Garvolia.Aloha.Tests
             Assert.Contains("Verifying Garvolia configuration:", log);
             Assert.Contains("Error while performing configuration checks", log);
             Assert.DoesNotContain("Garvolia configuration OK", log);
+        }
+
+        [Fact]
+        public void StandInStartsThePluginWithItsChecksPassing()
+        {
+            var host = Store.Open();
+
+            var log = host.Log();
+            Assert.Contains("GarvoliaTenderId: 30", log);
+            Assert.Contains("AllConfiguredTenderIdAreDistinct: OK", log);
+            Assert.Contains("Garvolia configuration OK", log);
+        }
+
+        [Fact]
+        public void MisconfiguredPluginUndoesGarvoliaTendersAndTheMemberItem()
+        {
+            var host = Store.Open(new Dictionary<string, string> { { "GarvoliaCompId", "" } });
+
+            var check = host.Run("open 1", "item 100", "tender 30 0.01", "item 9000");
+
+            Assert.Contains("Garvolia configuration FAIL", host.Log());
+            Assert.Empty(check.Payments);
+            Assert.True(check.Entries.Single(e => e.ItemId == 9000).Voided);
+            Assert.Equal(2, host.Shown().Split('\n').Count(m => m.Contains("misconfigured")));
+        }
+
+        [Fact]
+        public void CheckWithNoMemberClosesWithoutGarvolia()
+        {
+            var host = Store.Open();
+            var startLog = host.Log().Length;
+
+            var check = host.Run("open 2", "item 100", "item 102", "tender 1 20", "close");
+
+            Assert.True(check.Closed);
+            Assert.Empty(host.GarvoliaApi.Purchases);
+            Assert.DoesNotContain("ERROR", host.Log().Substring(startLog));
         }
     }
 }
