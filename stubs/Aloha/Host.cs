@@ -47,6 +47,7 @@ namespace Aloha.FrontOfHouse
                 Directory.CreateDirectory(dir);
             }
             File.WriteAllText(Path.Combine(DataDir, "ALOHA.INI"), $"DOB={DateTime.Today:MM dd yyyy}{Environment.NewLine}");
+            WriteDataFiles();
             GarvoliaApi = new GarvoliaApiServer(Path.Combine(AppContext.BaseDirectory, "seed.json"), this.output);
             InstallGarvoliaLoyalty();
 
@@ -69,6 +70,8 @@ namespace Aloha.FrontOfHouse
                 else if (element == null) appSettings.Add(new XElement("add", new XAttribute("key", value.Key), new XAttribute("value", value.Value)));
                 else element.SetAttributeValue("value", value.Value);
             }
+            config.Root.Element("connectionStrings").Element("add").SetAttributeValue("connectionString",
+                $"Provider=Microsoft.Jet.OLEDB.4.0;Data Source={DataDir};Extended Properties=dBASE IV");
             config.Root.Element("log4net").Element("appender").Element("file").SetAttributeValue("value", LogPath);
             var pluginPath = Path.Combine(binDir, "Garvolia.Aloha.dll");
             config.Save(pluginPath + ".config");
@@ -83,6 +86,16 @@ namespace Aloha.FrontOfHouse
             Pos.Events.Plugin = Plugin;
             Plugin.Startup(0);
             Plugin.InitializationComplete();
+        }
+
+        public const string Version = "15.1.12";
+
+        /// <summary>Writes the DBF files of Aloha's data folder that the plug-in reads: its tenders and its version.</summary>
+        public void WriteDataFiles()
+        {
+            DbfWriter.Write(Path.Combine(DataDir, "TDR.DBF"), new[] { ("ID", 'N', (byte)5), ("NAME", 'C', (byte)20), ("CASH", 'C', (byte)1), ("ISCREDTCRD", 'C', (byte)1) },
+                Pos.Tenders.Select(t => new object[] { t.Id, t.Name, t.IsCash ? "Y" : "N", t.IsCredit ? "Y" : "N" }));
+            DbfWriter.Write(Path.Combine(DataDir, "VER.DBF"), new[] { ("SFTVERSION", 'C', (byte)20) }, new[] { new object[] { Version } });
         }
 
         /// <summary>Lays Garvolia's cashier program (its stand-in) in GarvoliaDir, pointed at the API stand-in.</summary>
