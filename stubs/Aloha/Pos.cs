@@ -116,7 +116,6 @@ namespace Aloha.FrontOfHouse
         };
 
         public readonly Dictionary<int, string> CompTypes = new Dictionary<int, string> { { 50, "Garvolia" } };
-        public readonly Dictionary<int, string> VoidReasons = new Dictionary<int, string> { { 7, "Garvolia" } };
 
         public readonly List<Table> Tables = new List<Table>();
         public bool IsTableService = true;
@@ -152,9 +151,9 @@ namespace Aloha.FrontOfHouse
             return check;
         }
 
-        public Entry AddItem(Check check, int itemId, double? price = null, string name = null)
+        public Entry AddItem(Check check, int itemId, double? price = null)
         {
-            var entry = BeginItem(check, itemId, name, price);
+            var entry = BeginItem(check, itemId, null, price);
             EndItem();
             return entry;
         }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Garvolia.Aloha.Services;
 using Garvolia.ApiClient;
 using Garvolia.ApiClient.Exceptions;
@@ -59,6 +60,24 @@ namespace Garvolia.Aloha.Tests
                 var error = Assert.Throws<GarvoliaApiException>(() => client.CancelPayment(charged.Confirmation));
                 Assert.Contains("already cancelled", error.Response.Errors[0].Message);
                 Assert.Contains("api/v4/cancelPayment", error.Message);
+            }
+        }
+
+        [Fact]
+        public void ApiClientSubmitsCancelsAndVoidsPurchases()
+        {
+            using (var server = new GarvoliaApiServer(Path.Combine(AppContext.BaseDirectory, "seed.json")))
+            {
+                var client = new GarvoliaApiClient(new LoyaltySettings { BaseUrl = server.BaseUrl, ApiKey = server.Data.ApiKey });
+                var purchase = new ApiClient.DataTransferObjects.Purchase { TransactionId = "20261210-9", Items = new ApiClient.DataTransferObjects.Item[0], MeansOfPayment = new ApiClient.DataTransferObjects.MeansOfPayment[0] };
+
+                var submitted = client.SubmitPurchase(purchase, new[] { new ApiClient.DataTransferObjects.Customer { MemberId = "M1001" } }, status: "final");
+                client.CancelPurchase(submitted.ConfirmationCode);
+                client.VoidPurchase(purchase);
+
+                Assert.Equal("Dana: credit balance 50.00", submitted.MemberNotes.Single().Content);
+                Assert.Equal((true, true), (server.Purchases.Single().Cancelled, server.Purchases.Single().Voided));
+                Assert.Throws<GarvoliaApiException>(() => client.VoidPurchase(new ApiClient.DataTransferObjects.Purchase { TransactionId = "unknown" }));
             }
         }
     }
