@@ -12,6 +12,14 @@ namespace Garvolia.Aloha.Tests
         private static Check MemberCheck(Host host) =>
             host.Run("open 1", "item 100", "item 101", "garvolia 0501111111", "button GarvoliaMemberID");
 
+        /// <summary>A member's check paid 4.00 by gift card GC7001 and 5.00 from the member's credit.</summary>
+        private static (Check, PosPayment GiftCard, PosPayment Credit) PaidByGiftCardAndCredit(Host host)
+        {
+            var check = MemberCheck(host);
+            host.Run("garvolia pay GC7001 4.00", "tender 33 0.01", "garvolia credit 5.00", "tender 30 0.01");
+            return (check, check.Payments.Single(p => p.TenderId == 34), check.Payments.Single(p => p.TenderId == 31));
+        }
+
         [Fact]
         public void GarvoliaTenderPaysFromCreditOrByMobileAsTenderOrDiscount()
         {
@@ -75,10 +83,7 @@ namespace Garvolia.Aloha.Tests
         public void AdjustingAGiftCardPaymentChargesTheDifferenceAndCreditIsTurnedBack()
         {
             var host = Store.Open();
-            var check = MemberCheck(host);
-            host.Run("garvolia pay GC7001 4.00", "tender 33 0.01", "garvolia credit 5.00", "tender 30 0.01");
-            var giftCard = check.Payments.Single(p => p.TenderId == 34);
-            var credit = check.Payments.Single(p => p.TenderId == 31);
+            var (check, giftCard, credit) = PaidByGiftCardAndCredit(host);
 
             host.Run($"adjust {giftCard.Id} 6.00 1.00", $"adjust {credit.Id} 7.00");
 
@@ -95,10 +100,7 @@ namespace Garvolia.Aloha.Tests
         public void DeletingAGarvoliaPaymentCancelsEachConfirmationOrAsksForManualHandling()
         {
             var host = Store.Open();
-            var check = MemberCheck(host);
-            host.Run("garvolia pay GC7001 4.00", "tender 33 0.01", "garvolia credit 5.00", "tender 30 0.01");
-            var giftCard = check.Payments.Single(p => p.TenderId == 34);
-            var credit = check.Payments.Single(p => p.TenderId == 31);
+            var (check, giftCard, credit) = PaidByGiftCardAndCredit(host);
             host.Run($"adjust {giftCard.Id} 6.00", $"delete-payment {giftCard.Id}");
 
             Assert.Equal(3000, Balance(host, "GC7001"));
