@@ -20,11 +20,11 @@ namespace System.Data.OleDb
             for (var at = 32; bytes[at] != 0x0D; at += 32)
             {
                 var name = Encoding.ASCII.GetString(bytes, at, 11).TrimEnd('\0', ' ');
-                var field = (name, (char)bytes[at + 11], offset, (int)bytes[at + 16], (int)bytes[at + 17]);
+                var field = (Name: name, Type: (char)bytes[at + 11], Offset: offset, Length: (int)bytes[at + 16], Decimals: (int)bytes[at + 17]);
                 fields.Add(field);
-                offset += field.Item4;
-                table.Columns.Add(name, field.Item2 == 'N' || field.Item2 == 'F' ? (field.Item5 == 0 ? typeof(int) : typeof(decimal))
-                    : field.Item2 == 'L' ? typeof(bool) : field.Item2 == 'D' ? typeof(DateTime) : typeof(string));
+                offset += field.Length;
+                table.Columns.Add(name, field.Type == 'N' || field.Type == 'F' ? (field.Decimals == 0 ? typeof(int) : typeof(decimal))
+                    : field.Type == 'L' ? typeof(bool) : field.Type == 'D' ? typeof(DateTime) : typeof(string));
             }
             for (var record = 0; record < recordCount; record++)
             {
