@@ -66,6 +66,11 @@ namespace Garvolia.Stubs
                 Show($"{ex.Message} {ex.Response?.Errors?.FirstOrDefault()?.Message}");
                 answer.Clear();
             }
+            catch (Exception ex) when (ex is FormatException || ex is IndexOutOfRangeException)
+            {
+                Show("The entry cannot be read: an amount or a card number is missing or malformed. The panel is cancelled.");
+                answer.Clear();
+            }
             File.WriteAllText(Path.Combine(dir, "datain.txt"), string.Join(Environment.NewLine, answer));
             return 0;
         }
@@ -155,7 +160,7 @@ namespace Garvolia.Stubs
         }
 
         private static string Money(int cents) => (cents / 100.0).ToString("0.00", CultureInfo.InvariantCulture);
-        private static int Cents(string amount) => (int)Math.Round(double.Parse(amount, CultureInfo.InvariantCulture) * 100);
+        private static int Cents(string amount) => (int)Math.Round(double.Parse(amount, NumberStyles.Float, CultureInfo.InvariantCulture) * 100);
 
         /// <summary>Entries: "load CARD AMOUNT" or "pay CARD AMOUNT [discount]".</summary>
         private static List<string> GiftCardPayment(Dictionary<string, string> sections)
