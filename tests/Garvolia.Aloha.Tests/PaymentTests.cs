@@ -129,7 +129,7 @@ namespace Garvolia.Aloha.Tests
         {
             var host = Store.Open();
             var check = MemberCheck(host);
-            host.Run("garvolia credit 3.00 discount", "tender 30 0.01");
+            host.Run("garvolia credit 3.00 discount", "tender 30 0.01", "garvolia omer@example.com", "button GarvoliaMemberID");
 
             host.Run($"delete-comp {check.Comps.Single().Id}");
 

@@ -33,6 +33,7 @@ namespace Garvolia.Aloha.Services.Models
 				Payments = Payments,
 				GiftCardLoads = GiftCardLoads,
 				Items = Items,
+				PaymentsAsDiscounts = PaymentsAsDiscounts,
 			};
 			return merged;
 		}
