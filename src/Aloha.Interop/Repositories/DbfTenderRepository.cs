@@ -29,7 +29,7 @@ namespace Aloha.Interop.Repositories
                               from TDR.DBF 
                              where ID=@id";
                 connection.Open();
-                var dto = connection.QuerySingle<TenderDto>(sql, new {id = tenderId});
+                var dto = connection.QuerySingleOrDefault<TenderDto>(sql, new {id = tenderId});
                 return dto == null ? null : Tender.FromDto(dto);
             }
         }
