@@ -737,7 +737,7 @@ namespace Garvolia.Aloha
                     var garvoliaTicket = garvoliaTicketRepository.GetOrCreateForId(ticketId);
                     if (garvoliaTicket.PaymentsAsDiscounts.Any())
                     {
-                        RemoveGarvoliaDiscountPayments(garvoliaTicket, garvoliaTicket.PaymentsAsDiscounts);
+                        RemoveGarvoliaDiscountPayments(garvoliaTicket, garvoliaTicket.PaymentsAsDiscounts.ToList());
                         askVoidDiscounts = true;
                     }
                     garvoliaTicketRepository.Delete(ticketId);
