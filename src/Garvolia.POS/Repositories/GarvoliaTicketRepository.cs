@@ -45,7 +45,7 @@ namespace Garvolia.Aloha.Repositories
             using (var db = new LiteDatabase(stream))
             {
                 var tickets = db.GetCollection<GarvoliaTicket>();
-                return tickets.FindAll();
+                return new List<GarvoliaTicket>(tickets.FindAll());
             }
         }
 
