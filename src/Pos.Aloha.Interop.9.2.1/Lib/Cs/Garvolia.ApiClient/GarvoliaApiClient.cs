@@ -113,7 +113,14 @@ namespace Garvolia.ApiClient
                     using (var reader = new StreamReader(stream))
                     {
                         responseString = reader.ReadToEnd();
-                        responceError = Deserialize<GarvoliaApiErrorResponse>(responseString);
+                        try
+                        {
+                            responceError = Deserialize<GarvoliaApiErrorResponse>(responseString);
+                        }
+                        catch (JsonException)
+                        {
+                            responceError = null;
+                        }
                     }
 
                 throw new GarvoliaApiException(method, url, ex, responceError);
