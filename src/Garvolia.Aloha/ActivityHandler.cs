@@ -812,7 +812,7 @@ namespace Garvolia.Aloha
                 {
                     var checkIdWasExisting = clients.IberDepot().FindObjectFromId(AlohaConstants.INTERNAL_CHECKS, CheckId).First().SafeGetEnum(AlohaConstants.INTERNAL_CHECKS_ENTRIES)
                         .Where(
-                            e => alohaService.IsItemOrRevenueItem(e) && e.GetLongVal("DATA") == config.GarvoliaMemberItemId
+                            e => alohaService.IsItemOrRevenueItem(e) && e.GetLongVal("DATA") == config.GarvoliaMemberItemId && !alohaService.IsVoidedItem(e)
                         ).Any(e => e.GetLongVal("ID") != EntryId);
                     if (checkIdWasExisting)
                     {

@@ -152,6 +152,9 @@ namespace Garvolia.Aloha.Tests
             Assert.Equal((5000, 0), (Credit(host, "M1001"), Balance(host, "GC7002")));
             Assert.All(host.Pos.Checks, c => Assert.Null(host.Ticket(c)));
             Assert.Contains("must be readded to desired check after split", host.Shown());
+
+            host.Run($"select {check.Id}", "garvolia 0501111111", "button GarvoliaMemberID");
+            Assert.Equal("phoneNumber,0501111111", check.Entries.Single(e => e.Parent?.ItemId == 9000 && !e.Parent.Voided).Name);
         }
     }
 }

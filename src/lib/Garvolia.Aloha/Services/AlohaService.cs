@@ -154,6 +154,12 @@ namespace Garvolia.Aloha.Services
                 return;
             }
 
+            if (garvoliaMemberItem != null && GetCheckMembers(check).Except(members).Any())
+            {
+                clients.IberFuncs<IIberFuncs>().VoidItem(AlohaConstants.MyTermId, ticketId.InternalId, garvoliaMemberItem.GetLongVal("ID"), config.VoidReasonId);
+                garvoliaMemberItem = null;
+            }
+
             int garvoliaMemberItemId;
             if (garvoliaMemberItem == null)
             {
@@ -165,7 +171,7 @@ namespace Garvolia.Aloha.Services
                 garvoliaMemberItemId = garvoliaMemberItem.GetLongVal("ID");
             }
 
-            var existingMembers = GetCheckMembers(check);
+            var existingMembers = garvoliaMemberItem == null ? new List<Member>() : GetCheckMembers(check);
 
             foreach (var member in members.Except(existingMembers))
             {
