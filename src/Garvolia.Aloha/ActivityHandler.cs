@@ -198,11 +198,11 @@ namespace Garvolia.Aloha
 
                 var newMembers = garvoliaTicket.Members.Where(x => x.NewMember);
 
-                var andOr = false;
+                var disableMemberAdd = false;
                 if (newMembers.Any())
                 {
                     DisplayMessage("In order to perform loyalty actions, registration should be fully completed by processing payment.", TimeSpan.FromSeconds(15));
-                    andOr = true;
+                    disableMemberAdd = true;
                 }
 
                 var membersToSend = alohaService.GetCheckMembers(iberCheck).Where(x => !x.NewMember);
@@ -210,7 +210,7 @@ namespace Garvolia.Aloha
                 MemberIdentificationResult mainPanelResult = null;
                 try
                 {
-                    mainPanelResult = garvolia.MainPanel(membersToSend, andOr);
+                    mainPanelResult = garvolia.MainPanel(membersToSend, disableMemberAdd);
                 }
                 catch (GarvoliaServiceTimeoutException ex)
                 {
