@@ -142,7 +142,7 @@ namespace Garvolia.Aloha.Services
         {
             var ticketId = new TicketId(AlohaConstants.DOB, check.GetLongVal("ID"));
 
-            var iberFuncs3 = clients.IberFuncs<IIberFuncs2>();
+            var iberFuncs2 = clients.IberFuncs<IIberFuncs2>();
             var garvoliaMemberItem = check.SafeGetEnum(AlohaConstants.INTERNAL_CHECKS_ENTRIES).SingleOrDefault(e => IsItemOrRevenueItem(e) && e.GetLongVal("DATA") == config.GarvoliaMemberItemId && !IsVoidedItem(e));
 
             if (!members.Any())
@@ -163,8 +163,8 @@ namespace Garvolia.Aloha.Services
             int garvoliaMemberItemId;
             if (garvoliaMemberItem == null)
             {
-                garvoliaMemberItemId = iberFuncs3.BeginItem(AlohaConstants.MyTermId, ticketId.InternalId, config.GarvoliaMemberItemId, "", 0);
-                iberFuncs3.EndItem(AlohaConstants.MyTermId);
+                garvoliaMemberItemId = iberFuncs2.BeginItem(AlohaConstants.MyTermId, ticketId.InternalId, config.GarvoliaMemberItemId, "", 0);
+                iberFuncs2.EndItem(AlohaConstants.MyTermId);
             }
             else
             {
@@ -177,13 +177,13 @@ namespace Garvolia.Aloha.Services
             {
                 Logger.Info($"Adding member: Id: '{member.Id}', Type: '{member.Type}'.");
 
-                iberFuncs3.ApplySpecialMessage(AlohaConstants.MyTermId, ticketId.InternalId, garvoliaMemberItemId, member.ToString());
+                iberFuncs2.ApplySpecialMessage(AlohaConstants.MyTermId, ticketId.InternalId, garvoliaMemberItemId, member.ToString());
             }
             
             var iberFuncs11 = clients.IberFuncs<IIberFuncs11>();
             if (iberFuncs11.IsTableService())
             {
-                iberFuncs3.OrderItems(AlohaConstants.MyTermId, clients.IberDepot().GetTableIdFromCheckId(ticketId.InternalId), 0);
+                iberFuncs2.OrderItems(AlohaConstants.MyTermId, clients.IberDepot().GetTableIdFromCheckId(ticketId.InternalId), 0);
             }
         }
 
