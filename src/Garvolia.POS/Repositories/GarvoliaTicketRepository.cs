@@ -17,7 +17,7 @@ namespace Garvolia.Aloha.Repositories
             // We need to serialize TicketIds to string when storing, and deserialize back to TicketId when fetching.
             BsonMapper.Global.RegisterType<TicketId>(
                 id => id.ExternalId,
-                bson => new TicketId((string)bson.AsString));
+                bson => new TicketId(bson.AsString));
 
             // Let LiteDB know which members of our models are the IDs for that model.
             BsonMapper.Global.Entity<GarvoliaTicket>().Id(t => t.TicketId, true);

@@ -30,7 +30,7 @@ namespace Garvolia.ApiClient
             // The anonymous object simply creates an object container for the parameters.
             var body = new { purchase, status, customers, redeemAssets, deals };
             var path = "api/v4/submitPurchase";
-            return SendRequest<SubmitPurchaseResponse>(HttpMethod.Post, path, body) as SubmitPurchaseResponse;
+            return SendRequest<SubmitPurchaseResponse>(HttpMethod.Post, path, body);
         }
 
         public PaymentResponse MakePayment(Purchase purchase, 
@@ -42,14 +42,14 @@ namespace Garvolia.ApiClient
 
             var path = "api/v4/payment";
             var query = new NameValueCollection() { { "mode", "pay" } };
-            return SendRequest<PaymentResponse>(HttpMethod.Post, path, body, query) as PaymentResponse;
+            return SendRequest<PaymentResponse>(HttpMethod.Post, path, body, query);
         }
 
         public CancelPaymentResponse CancelPayment(string confirmationCode, Purchase purchase = null)
         {
             var body = new { confirmationCode, purchase };
             var path = "api/v4/cancelPayment";
-            return SendRequest<CancelPaymentResponse>(HttpMethod.Post, path, body) as CancelPaymentResponse;
+            return SendRequest<CancelPaymentResponse>(HttpMethod.Post, path, body);
         }
 
         public void CancelPurchase(string confirmationCode, Purchase purchase = null)
