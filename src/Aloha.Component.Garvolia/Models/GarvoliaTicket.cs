@@ -22,7 +22,7 @@ namespace Garvolia.Aloha.Services.Models
 		public List<Payment> PaymentsAsDiscounts { get; set; } = new List<Payment>();
 		public GarvoliaTicket Merge(MemberIdentificationResult memberIdResult)
 		{
-			var merged = new GarvoliaTicket
+			return new GarvoliaTicket
 			{
 				TicketId = TicketId,
 				HasEverClosed = HasEverClosed,
@@ -35,12 +35,11 @@ namespace Garvolia.Aloha.Services.Models
 				Items = Items,
 				PaymentsAsDiscounts = PaymentsAsDiscounts,
 			};
-			return merged;
 		}
 
 		public GarvoliaTicket Merge(GarvoliaTicket other)
 		{
-			var merged = new GarvoliaTicket
+			return new GarvoliaTicket
 			{
 				TicketId = TicketId,
 				HasEverClosed = other.HasEverClosed,
@@ -53,7 +52,6 @@ namespace Garvolia.Aloha.Services.Models
 				Items = other.Items.Union(Items).ToList(),
 				PaymentsAsDiscounts = other.PaymentsAsDiscounts.Union(PaymentsAsDiscounts).ToList()
 			};
-			return merged;
 		}
 
 		public void AddPayment(int internalId, string confirmationCode, int amount, int tip, string verificationCode = null)

@@ -190,8 +190,7 @@ namespace Garvolia.Aloha.Config
             get
             {
                 var connectionString = Configuration.ConnectionStrings.ConnectionStrings["AlohaDataFolder"].ConnectionString;
-                var expanded = Environment.ExpandEnvironmentVariables(connectionString);
-                return expanded;
+                return Environment.ExpandEnvironmentVariables(connectionString);
             }
         }
     }
