@@ -154,10 +154,12 @@ namespace Garvolia.Aloha.Services
                 return;
             }
 
-            if (garvoliaMemberItem != null && GetCheckMembers(check).Except(members).Any())
+            var existingMembers = garvoliaMemberItem == null ? new List<Member>() : GetCheckMembers(check);
+            if (existingMembers.Except(members).Any())
             {
                 clients.IberFuncs<IIberFuncs>().VoidItem(AlohaConstants.MyTermId, ticketId.InternalId, garvoliaMemberItem.GetLongVal("ID"), config.VoidReasonId);
                 garvoliaMemberItem = null;
+                existingMembers.Clear();
             }
 
             int garvoliaMemberItemId;
@@ -170,8 +172,6 @@ namespace Garvolia.Aloha.Services
             {
                 garvoliaMemberItemId = garvoliaMemberItem.GetLongVal("ID");
             }
-
-            var existingMembers = garvoliaMemberItem == null ? new List<Member>() : GetCheckMembers(check);
 
             foreach (var member in members.Except(existingMembers))
             {
